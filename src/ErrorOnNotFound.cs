@@ -1,0 +1,11 @@
+namespace SFXPC
+{   
+    public enum ErrorOnNotFound
+    {
+        /// <summary>
+        /// MUSTFIND is zero, so a default value demands the item.
+        /// </summary>
+        MUSTFIND,
+        NOTFOUNDOK
+    }
+}
