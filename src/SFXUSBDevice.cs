@@ -104,15 +104,13 @@ namespace SFXPC
         {
             get
             {
-                // With no folder, this gives "X:name" with no backslash. That path is relative to
-                // the drive's current directory, not its root.
                 if (m_CurrentShockWaveFolder != "")
                 {
                     return (m_DriveLetter + @":\" + m_CurrentShockWaveFolder + @"\" + m_CurrentShockWaveFile);
                 }
                 else
                 {
-                    return (m_DriveLetter + ":" + m_CurrentShockWaveFile);
+                    return (m_DriveLetter + @":\" + m_CurrentShockWaveFile);
                 }
             }
         }
