@@ -104,7 +104,7 @@ namespace SFXPC
         {
             get
             {
-                if (m_CurrentShockWaveFolder != "")
+                if (!String.IsNullOrEmpty(m_CurrentShockWaveFolder))
                 {
                     return (m_DriveLetter + @":\" + m_CurrentShockWaveFolder + @"\" + m_CurrentShockWaveFile);
                 }
@@ -187,15 +187,14 @@ namespace SFXPC
             string configFileName = (m_DriveLetter + @":\" + Constants.SFX_ROOT_FOLDER_FILE);
             if (File.Exists(configFileName) == true)
             {
-                StreamReader str = new StreamReader(configFileName);
+                using (StreamReader str = new StreamReader(configFileName))
+                {
+                    // The first line is the folder and the second line is the file. With a single
+                    // line, that line is taken as the file name at the root.
+                    m_CurrentShockWaveFolder = str.ReadLine();
 
-                // The first line is the folder and the second line is the file. With a single
-                // line, that line is taken as the file name at the root.
-                m_CurrentShockWaveFolder = str.ReadLine();
-
-                m_CurrentShockWaveFile = str.ReadLine();
-
-                str.Close();
+                    m_CurrentShockWaveFile = str.ReadLine();
+                }
 
                 if ((m_CurrentShockWaveFile == null) || (m_CurrentShockWaveFile == ""))
                 {
