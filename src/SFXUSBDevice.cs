@@ -347,7 +347,7 @@ namespace SFXPC
                 // becomes +1.
                 info.rcThrottleDeviationSign = replyDataForRetrieve[17] - 1;
 
-                info.rcThrottleDeviation = (float)info.rcThrottleDeviation * info.rcThrottleDeviationSign;
+                info.rcThrottleDeviation = info.rcThrottleDeviation * info.rcThrottleDeviationSign;
 
                 info.IsForward = (replyDataForRetrieve[18] == 1) ? true : false;
                 info.ThrottleMode = (EngineForwardMode)replyDataForRetrieve[19];
@@ -355,10 +355,8 @@ namespace SFXPC
                 info.currMatchingThrottleRangeMSGNum = replyDataForRetrieve[21];
 
                 // The percentages are sent in tenths, for example a raw value of 755 becomes 75.5.
-                float Val1 = (float)((float)(replyDataForRetrieve[22] + (replyDataForRetrieve[23] << 8)) / 10);
-                info.currMatchingThrottleRangeLowerPercent = (float)(Val1);
-                float Val2 = (float)((float)(replyDataForRetrieve[24] + (replyDataForRetrieve[25] << 8)) / 10);
-                info.currMatchingThrottleRangeUpperPercent = (float)(Val2);
+                info.currMatchingThrottleRangeLowerPercent = (float)(replyDataForRetrieve[22] + (replyDataForRetrieve[23] << 8)) / 10;
+                info.currMatchingThrottleRangeUpperPercent = (float)(replyDataForRetrieve[24] + (replyDataForRetrieve[25] << 8)) / 10;
 
                 // The enum value is the raw byte minus one.
                 info.forwardThrottleSense = (ForwardThrottleSense)(replyDataForRetrieve[26] - 1);
