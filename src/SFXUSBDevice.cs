@@ -466,12 +466,12 @@ namespace SFXPC
                 SendCMDAndGetReply(USBCommands.GET_DATA_SIZE_REQUEST, sendData, replyData, replySize, "Retrieving ShockWave data size.");
 
                 // The size is 48 bits, sent least significant byte first in reply bytes 1 to 6.
-                dataSize = (UInt64)replyData[1];
-                dataSize = dataSize + (UInt64)((UInt64)replyData[2] << 8);
-                dataSize = dataSize + (UInt64)((UInt64)replyData[3] << 16);
-                dataSize = dataSize + (UInt64)((UInt64)replyData[4] << 24);
-                dataSize = dataSize + (UInt64)((UInt64)replyData[5] << 32);
-                dataSize = dataSize + (UInt64)((UInt64)replyData[6] << 40);
+                dataSize = replyData[1];
+                dataSize = dataSize + ((UInt64)replyData[2] << 8);
+                dataSize = dataSize + ((UInt64)replyData[3] << 16);
+                dataSize = dataSize + ((UInt64)replyData[4] << 24);
+                dataSize = dataSize + ((UInt64)replyData[5] << 32);
+                dataSize = dataSize + ((UInt64)replyData[6] << 40);
             }
             else
             {
