@@ -11,12 +11,12 @@ namespace SFXPC
 
         /// Settings
         public const int NUM_RC_CHANNELS = 8; // Num of R/C INPUT Channels
+        public const int NUM_ENGINE_STEPS = 16; // Num of Engine Change Steps
+        public const int DEFAULT_NEUTRAL_PULSE = 1500; // default Rc neutral position
         /// <summary>
         /// These limits bound the throttle pulse widths, in the same units as the 1500 neutral
         /// value.
         /// </summary>
-        public const int NUM_ENGINE_STEPS = 16; // Num of Engine Change Steps
-        public const int DEFAULT_NEUTRAL_PULSE = 1500; // default Rc neutral position
         public const float MIN_ACCEPTABLE_PULSE = 700f; // Lowest pulse allowed in measurement of Throttle
         public const float MAX_ACCEPTABLE_PULSE = 2500f; // Highest pulse allowed in measurement of Throttle
 
